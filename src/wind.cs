@@ -16,7 +16,7 @@ public class Wind : MonoBehaviour {
 
     public void SetSpeed (float newSpeed) {
         speed = newSpeed;
-        // Each negative call flips the scale again, so call this once per gust.
+        if (transform.localScale.x < 0) return;
         if (speed < 0)
         {
             Vector3 scale = transform.localScale;
@@ -35,8 +35,7 @@ public class Wind : MonoBehaviour {
         if (other.gameObject.layer == LayerMask.NameToLayer("Interactive"))
         {
             Rigidbody2D rb = other.gameObject.GetComponent<Rigidbody2D>();
-            // Mathf.Sign returns 1 for zero speed, so a stopped gust still pushes right.
-            rb.AddForce(new Vector2(Mathf.Sign(speed) * force, 0));
+            rb.AddForce(new Vector2(System.Math.Sign(speed) * force, 0));
         }
     }
 }
